@@ -95,8 +95,6 @@ namespace DimensionTest
 
 		private static void ShowRows(int[] numbers, int columnCount, int rowIndex)
 		{
-			int rowCount = numbers.Length / columnCount;
-
 			for (int column = 0; column < columnCount; column++)
 			{
 				Console.Write(numbers[(rowIndex * columnCount) + column] + "  ");
